@@ -10,6 +10,11 @@ namespace ST.Items.ItemBehaviours
 
         private IHpRecoveryUseCase _hpRecoveryUseCase;
 
+        void Awake()
+        {
+            _hpRecoveryUseCase = gameObject.scene.GetRootGameObjects().GetController<IHpRecoveryUseCase>();
+        }
+
         /// <summary>
         /// This is an explicit implementation, so it can only be called through an IUseItemMessage
         /// reference.

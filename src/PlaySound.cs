@@ -8,7 +8,7 @@ namespace ST.Items.ItemBehaviours
     {
         public SerializedSoundData serializedSoundData;
 
-        private SoundPlayer _soundPlayer;
+        private SoundPlayer _soundPlayer = new SoundPlayer();
 
         public void OnReceive()
         {

@@ -1,0 +1,4 @@
+namespace ST.Geometry.Domain
+{
+    public enum DigitalDirectionType { Right, Up, Left, Down }
+}

@@ -1,0 +1,18 @@
+using ST.Geometry.Domain;
+using UnityEngine;
+
+namespace ST.Effects.ApplicationBusinessRules
+{
+    public class EffectDirectorController : MonoBehaviour
+    {
+        public EffectDirector EffectDirector { get; } = new EffectDirector();
+    }
+
+    public class EffectDirector
+    {
+        public GameObject GenerateEffect(GameObject effectPrefab, DigitalDirectionType digitalDirectionType, GameObject owner)
+        {
+            return Object.Instantiate(effectPrefab);
+        }
+    }
+}

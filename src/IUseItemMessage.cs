@@ -1,0 +1,7 @@
+namespace ST.Items.Domain
+{
+    public interface IUseItemMessage
+    {
+        void OnReceive();
+    }
+}
