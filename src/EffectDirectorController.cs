@@ -12,7 +12,9 @@ namespace ST.Effects.ApplicationBusinessRules
     {
         public GameObject GenerateEffect(GameObject effectPrefab, DigitalDirectionType digitalDirectionType, GameObject owner)
         {
-            return Object.Instantiate(effectPrefab);
+            var effect = Object.Instantiate(effectPrefab);
+            effect.transform.eulerAngles = new Vector3 { z = 90 * (int)digitalDirectionType };
+            return effect;
         }
     }
 }

@@ -30,10 +30,9 @@ namespace ST.Items.ItemBehaviours
         public void OnReceive()
         {
             var effect = _effectDirector.GenerateEffect(effectPrefab, digitalDirectionType, gameObject);
-            // Set after generation so the effect starts at this item's position and rotation,
+            // Set after generation so the effect starts at this item's position,
             // whatever the director placed.
             effect.transform.position = transform.position;
-            effect.transform.rotation = transform.rotation;
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-ins for the Unity engine and the CRIWARE sound player, with only what this project calls.
+// Stand-ins for Unity and the CRIWARE sound player, with only what this project calls.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,8 +8,7 @@ namespace UnityEngine
 {
     public class HeaderAttribute : Attribute { public HeaderAttribute(string header) { } }
     public struct Vector3 { public float x, y, z; }
-    public struct Quaternion { public float x, y, z, w; }
-    public class Transform { public Vector3 position; public Quaternion rotation; }
+    public class Transform { public Vector3 position; public Vector3 eulerAngles; }
     public class Scene : List<GameObject> { public GameObject[] GetRootGameObjects() => ToArray(); }
     public class Object { public static GameObject Instantiate(GameObject original) => new GameObject(); }
     public class MonoBehaviour : Object { public GameObject gameObject; public Transform transform => gameObject.transform; }
